@@ -110,8 +110,9 @@ public class Common
         //数据库中文化程度字段{研究生，本科，专科，中专，高中，初中，小学，文盲}  
 
         info.ZXSJ = new DateTime(_FZCJSBD.RZSJ.AddMonths(1).Year, _FZCJSBD.RZSJ.AddMonths(1).Month, 1);    //有记录的都要发生改变
-        // The post that the new education level grants, looked up by the category code.
-        string strJBDC1 = GetZJ_XLY_ByWHCD(_FZCJSBD.WHCD, GetRYSF_English(info.RYSF));                      //查询学历变动后的资格
+        // The post that the new education level grants, looked up by the category code that
+        // GetZJ_XLY_ByWHCD knows (SYGL/SYZY for 事业 staff), as in ZZDJ.
+        string strJBDC1 = GetZJ_XLY_ByWHCD(_FZCJSBD.WHCD, GetRYSF_English2(info.RYSF));                      //查询学历变动后的资格
         string[] arr = new string[0];
         // A category that matches no case leaves arr empty, so every index below is -1 and the
         // post stays unchanged.
@@ -465,9 +466,10 @@ public class Common
             if (_info.RYSF == "公务员")
             {                
                 jbMax = new JBMaxMin(strNewZJ);
-                // Mirrors promotion. When lowering by one grade would pass MaxJB, the grade is set
-                // to MaxJB with the highest step whose wage is below the current wage.
-                if (_info.JB + 1 > jbMax.MaxJB)   //降低后的级别不会大于新职务的最大级别，降低之后不会发生滚动，只会同一级别之内变动，或者变到最大级别
+                // Mirrors promotion. When the grade one lower would still be above the new post's
+                // highest grade MaxJB, the grade is set to MaxJB with the highest step whose wage
+                // is below the current wage.
+                if (_info.JB + 1 < jbMax.MaxJB)   //降低后的级别不会大于新职务的最大级别，降低之后不会发生滚动，只会同一级别之内变动，或者变到最大级别
                 {
                     int iNewJB = jbMax.MaxJB;
                     int iJbGz = GetGZ_GWY_JBGZ(_info.JB, _info.DC);

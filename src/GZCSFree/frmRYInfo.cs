@@ -172,10 +172,11 @@ namespace GZCSFree
         private void cbbSRZJ_SelectedIndexChanged(object sender, EventArgs e)
         {
             // The lower grade is two entries further down its list, e.g. held grade at index 6
-            // gives lower grade at index 8. The last held grade maps to index 0 instead.
+            // gives lower grade at index 8. The last held grade maps to index 0 instead, or to no
+            // selection when the previous identity (普通工人) left the lower-grade list empty.
             if (cbbSRZJ.SelectedIndex == cbbSRZJ.Items.Count - 1)
             {
-                cbbDZJ.SelectedIndex = 0;
+                cbbDZJ.SelectedIndex = cbbDZJ.Items.Count > 0 ? 0 : -1;
             }
             else
             {
