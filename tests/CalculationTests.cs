@@ -11,7 +11,6 @@ public class CalculationTests
 {
     static string[][] Calculate(frmRYInfo form)
     {
-        form.Find<TabControl>("tabcBHQK").SelectedIndex = 0;
         form.Press("btnCS");
         return form.Find<ListView>("lvCSJG").Items.Cast<ListViewItem>()
             .Select(i => i.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text).ToArray()).ToArray();
