@@ -129,7 +129,7 @@ public class Common
 
         // A larger index is a lower post, so ZJ is replaced only when the education-based post is
         // higher. An education post missing from the array gives -1 and never replaces ZJ.
-        if (GetArrayIndex(infoOld.ZJ, arr) > GetArrayIndex(strJBDC1, arr))      //学历变动会出现降低职务类别的可能性
+        if (GetArrayIndex(strJBDC1, arr) >= 0 && GetArrayIndex(infoOld.ZJ, arr) > GetArrayIndex(strJBDC1, arr))      //学历变动会出现降低职务类别的可能性
         {
             info.ZJ = strJBDC1;
         }
@@ -322,9 +322,9 @@ public class Common
             EqFlag = 1;   //变动后的职务在数组中位置靠后，即职务降低
         }        
 
-        // Each call moves ZJ exactly one entry in arr toward the target. The loop ends only when
-        // ZJ equals _FZCJSBD.ZJ, so both posts must be in the same array.
-        while (info.ZJ != _FZCJSBD.ZJ)   //在计算出来的结果info的和给定的_FZCJSBD.ZJ之间还存在差距，要进行迭代。
+        // Each call moves ZJ exactly one entry in arr toward the target. The loop ends when ZJ
+        // equals _FZCJSBD.ZJ; a target that is not in arr leaves the post unchanged.
+        while (info.ZJ != _FZCJSBD.ZJ && GetArrayIndex(_FZCJSBD.ZJ, arr) >= 0)   //在计算出来的结果info的和给定的_FZCJSBD.ZJ之间还存在差距，要进行迭代。
         {
 
             ZWBD1_GWY(info, EqFlag);          //调用函数,得到1步变动之后的值
@@ -2538,7 +2538,9 @@ public class Common
     public int GetMinDC_GWY(int iJB, int iGZ)
     {
         string strSql = "SELECT min(DC) from GB_JBGZBZ where jb=" + iJB + " and GZ>" + iGZ;
-        return Convert.ToInt32(Maticsoft.DBUtility.DbHelperOleDb.GetSingle(strSql).ToString());
+        // 没有工资大于给定工资的档次时，与Get_GWY_JBDC_Upper一样取1档
+        object obj = Maticsoft.DBUtility.DbHelperOleDb.GetSingle(strSql);
+        return obj != null ? Convert.ToInt32(obj.ToString()) : 1;
     }
 
     #endregion

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Threading.Tasks;
 using Maticsoft.Model;
 using Xunit;
 
@@ -119,6 +120,11 @@ public class RulesTests
 
         BDInfo sy = comm.ZWBD(Info("事业管理人员", "九级职员岗位", 3, 0), BD(0, "八级职员岗位"));
         Assert.Equal("八级职员岗位 8 2009", sy.ZJ + " " + sy.JB + " " + sy.JBQKNX);
+
+        // A post outside the identity's list ends the change with the post as it was.
+        Task<BDInfo> other = Task.Run(() => comm.ZWBD(Info("公务员", "科员", 24, 1), BD(0, "技师")));
+        Assert.True(other.Wait(10000));
+        Assert.Equal("科员", other.Result.ZJ);
     }
 
     [Fact]
@@ -158,6 +164,8 @@ public class RulesTests
         Assert.Equal("科员 24.1 False", gwy.ZJ + " " + gwy.JB + "." + gwy.DC + " " + gwy.CanGD);
         Assert.Equal("乡科级正职 20", Post(comm.XLBD(Info("公务员", "乡科级正职", 20, 3), xl)));
         Assert.Equal("初级工 6", Post(comm.XLBD(Info("机关技术工人", "初级工", 2, 0), xl)));
+        // No step of the grade pays more: step 1, as Get_GWY_JBDC_Upper gives.
+        Assert.Equal(1, comm.GetMinDC_GWY(27, 100000));
     }
 
     static string Post(BDInfo info)
