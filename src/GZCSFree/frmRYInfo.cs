@@ -9,10 +9,10 @@ namespace GZCSFree
     public partial class frmRYInfo : Form
     {
         /// <summary>
-        /// Static, so the row counter is shared by every open instance of this form. It is reset by
-        /// btnClear_Click and decremented by btnRemove_Click.
+        /// The row counter of this form's post-change list. It is reset by btnClear_Click and
+        /// decremented by btnRemove_Click.
         /// </summary>
-        static int iIndex_ZJBD = 1;
+        int iIndex_ZJBD = 1;
 
         common_win _com_win = new common_win();
         Common _comm = new Common();
@@ -1411,7 +1411,15 @@ namespace GZCSFree
                 return;
             }
 
-            // Row numbers come from the current count, not from a shared counter as in
+            // 增减值须为整数，开始测算时按整数读取
+            int iAddSubValue = 0;
+            if (!int.TryParse(txtNumGDD.Text.Trim(), out iAddSubValue))
+            {
+                MessageAndFocus("请正确录入增减值！", txtNumGDD);
+                return;
+            }
+
+            // Row numbers come from the current count, not from a running counter as in
             // btnAdd_Click.
             int iIndex = lvJBBH.Items.Count + 1;
             ListViewItem lvi = new ListViewItem();
