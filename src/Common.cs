@@ -313,13 +313,12 @@ public class Common
 
         //比较此时人员的职务类别和职务变动后提交的职务类别的大小
         string strOld = infoOld.ZJ;               //变动前的职务类别
-        // 0 means promotion and 1 means demotion; ZWBD1_GWY reads it as iOption.
-        int EqFlag = 0;                           //等于标志
+        int iOption = 0;                          //0职务晋升；1职务降低
         // A larger index is a lower post, so a target index larger than the current one marks a
         // demotion.
         if (GetArrayIndex(strOld, arr) < GetArrayIndex(_FZCJSBD.ZJ, arr))
         {
-            EqFlag = 1;   //变动后的职务在数组中位置靠后，即职务降低
+            iOption = 1;   //变动后的职务在数组中位置靠后，即职务降低
         }        
 
         // Each call moves ZJ exactly one entry in arr toward the target. The loop ends when ZJ
@@ -327,7 +326,7 @@ public class Common
         while (info.ZJ != _FZCJSBD.ZJ && GetArrayIndex(_FZCJSBD.ZJ, arr) >= 0)   //在计算出来的结果info的和给定的_FZCJSBD.ZJ之间还存在差距，要进行迭代。
         {
 
-            ZWBD1_GWY(info, EqFlag);          //调用函数,得到1步变动之后的值
+            ZWBD1_GWY(info, iOption);          //调用函数,得到1步变动之后的值
         }
 
         // The wage is set once, after the final post is reached, not after each intermediate step.
@@ -339,7 +338,6 @@ public class Common
     /// <summary>
     /// 根据职务变动中，职务晋升或者职务降低的情况计算一次之后产生的职务，级别，档次，等数据
     /// 适合于专职人员，即非领导人员
-    /// OK
     /// </summary>
     /// <param name="_info"></param>
     /// <param name="iOption">0表示职务晋升；1表示职务降低</param>
@@ -358,8 +356,8 @@ public class Common
             case "事业普通工人": arr = arrSYGRZJ; break;
         }//arr为任职的数组
 
-        int iLQZJ = GetArrayIndex(_info.ZJ, arr);        //获取基础职务类别再数组中的下标       
-        int iNewZJIndex = iLQZJ; //记录当前的职务类型
+        int iOldZJIndex = GetArrayIndex(_info.ZJ, arr);        //获取基础职务类别再数组中的下标       
+        int iNewZJIndex = iOldZJIndex; //记录当前的职务类型
         string strNewZJ = "";    //新职务类型
         JBMaxMin jbMax = null;
         string strJBDC = "";
@@ -369,9 +367,9 @@ public class Common
         if (iOption == 0)  //职务晋升
         {
             //若是一级，不能再上一级了
-            if (iLQZJ > 0)
+            if (iOldZJIndex > 0)
             {
-                iNewZJIndex = iLQZJ - 1; //职务晋升，记录新的职务类型应该是iLQZJ-1
+                iNewZJIndex = iOldZJIndex - 1; //职务晋升，记录新的职务类型应该是iOldZJIndex-1
             }
             strNewZJ = arr[iNewZJIndex];
             jbMax = new JBMaxMin(strNewZJ);
@@ -457,9 +455,9 @@ public class Common
         else if (iOption == 1)  //职务降低
         {
             // Demotion: the index moves toward the end of arr.
-            if (iLQZJ < arr.Length)
+            if (iOldZJIndex < arr.Length)
             {
-                iNewZJIndex = iLQZJ + 1; //职务降低，记录新的职务类型应该是iLQZJ+1
+                iNewZJIndex = iOldZJIndex + 1; //职务降低，记录新的职务类型应该是iOldZJIndex+1
             }
             strNewZJ = arr[iNewZJIndex];
 
@@ -502,7 +500,6 @@ public class Common
 
     /// <summary>
     /// 专门修改1级别
-    /// OK
     /// </summary>
     /// <param name="_info"></param>
     /// <param name="iOption">0，等待进1级，减少1级；1，等待减1级，增加1级</param>
@@ -566,7 +563,6 @@ public class Common
 
     /// <summary>
     /// 档次变动（事业和工人为级别变动）
-    /// OK
     /// </summary>
     /// <param name="_info"></param>
     /// <param name="iOption">0，增加；1，减少</param>
@@ -611,7 +607,6 @@ public class Common
 
     /// <summary>
     /// 普通级别、档次变动
-    /// OK
     /// </summary>
     /// <param name="infoOld"></param>
     /// <param name="_FZCJSBD"></param>
@@ -687,7 +682,6 @@ public class Common
 
     /// <summary>
     /// 判断可以滚动XXX 年的情况
-    /// OK
     /// </summary>
     /// <param name="_tgInfo">2006 套改的情况</param>
     /// <param name="TGResult">2006 滚动上来以后得到 的程序结果</param>
@@ -700,16 +694,14 @@ public class Common
 
         for (int i = 2007; i < 2011; i++)      //FOR循环，向过计算可以有几年
         {
-            // The January values do not depend on i, so they are the same in every iteration.
+            // The January value does not depend on i, so it is the same in every iteration.
             string jgXZJNow = GetTGJG_GWY(_tgInfo.ZJ, _tgInfo.ZJNX, _tgInfo.TGNX);//现职级在当前年份下，1月1日的值
-            string jgDZJNow = GetTGJG_GWY(_tgInfo.DZJ, _tgInfo.DZJNX, _tgInfo.TGNX);//低职级在当前年份下，1月1日的值
             // Year-end values add i-2006 to both the post years and the conversion years. For i =
             // 2008 both grow by 2.
             string jgXZJTGNow = GetTGJG_GWY(_tgInfo.ZJ, _tgInfo.ZJNX + (i - 2006), _tgInfo.TGNX + (i - 2006));//现职级在当前年份下，12月份的级别档次
             string jgDZJTGNow = GetTGJG_GWY(_tgInfo.DZJ, _tgInfo.DZJNX + (i - 2006), _tgInfo.TGNX + (i - 2006));//低职级在当前年份下，12月份的级别档次
 
             int jbFirstXZJ = Get_GWY_JB(jgXZJNow);
-            int jbFirstDZJ = Get_GWY_JB(jgDZJNow);
             int jbNowXZJ = Get_GWY_JB(jgXZJTGNow);
             int jbNowDZJ = Get_GWY_JB(jgDZJTGNow);
 
@@ -804,12 +796,10 @@ public class Common
         if ((int)_info.ZWBDOpt == 0)//未因职务变动跨级别的情况
         {
             string jgXZJNow = GetTGJG_GWY(_tgInfo.ZJ, _tgInfo.ZJNX, _tgInfo.TGNX);//总的套改档次为现职级，且为起始年份下的当前级别
-            string jgDZJNow = GetTGJG_GWY(_tgInfo.DZJ, _tgInfo.DZJNX, _tgInfo.TGNX);//低职级在当前年份下，1月1日的值
             string jgXZJTGNow = GetTGJG_GWY(_tgInfo.ZJ, _tgInfo.ZJNX + (iYear - 2006), _tgInfo.TGNX + (iYear - 2006));//现职级在当前年份下，12月份的级别档次
             string jgDZJTGNow = GetTGJG_GWY(_tgInfo.DZJ, _tgInfo.DZJNX + (iYear - 2006), _tgInfo.TGNX + (iYear - 2006));//低职级在当前年份下，12月份的级别档次
 
             int jbFirstXZJ = Get_GWY_JB(jgXZJNow);
-            int jbFirstDZJ = Get_GWY_JB(jgDZJNow);
             int jbNowXZJ = Get_GWY_JB(jgXZJTGNow);
             int jbNowDZJ = Get_GWY_JB(jgDZJTGNow);
 
@@ -1075,14 +1065,14 @@ public class Common
     /// <summary>
     /// 套改公务员
     /// </summary>
-    /// <param name="strXJZ"></param>
+    /// <param name="strXZJ"></param>
     /// <param name="iXZJNX"></param>
     /// <param name="strDZJ"></param>
     /// <param name="iDZJNX"></param>
     /// <param name="iTGNX"></param>
     /// <param name="strWHCD"></param>
     /// <returns></returns>
-    public TGJG GetTGJG_GWY(string strXJZ, int iXZJNX, string strDZJ, int iDZJNX, int iTGNX, string strWHCD, out List<TGJG> listModel_TG)
+    public TGJG GetTGJG_GWY(string strXZJ, int iXZJNX, string strDZJ, int iDZJNX, int iTGNX, string strWHCD, out List<TGJG> listModel_TG)
     {
         //生成TGJG的模型
         TGJG model = new TGJG();   //用于记录根据现职级 现职级年限 所生成的最终结论
@@ -1100,7 +1090,7 @@ public class Common
 
         #region 获取基础职务类别现职级，并生成空模型
         //直接获取获取基础职务类别现职级指定年限的级别档次
-        string jgXZJ = GetTGJG_GWY(strXJZ, iXZJNX, iTGNX);
+        string jgXZJ = GetTGJG_GWY(strXZJ, iXZJNX, iTGNX);
         int jbXZJ = Get_GWY_JB(jgXZJ);//将修改后的级别（如2.3）转换成<级别>(如2)--做判断--
         int jbgzXZJ1 = GetGZ_GWY_JBGZ(jgXZJ);//获取指定级别的工资
         //获取基础职务类别，利用现职级算出的“当下提交”的套改结果
@@ -1171,7 +1161,7 @@ public class Common
             model.JBGZ = GetGZ_GWY_JBGZ(strWHJBDC2);
             //和工资
             model.JG = strWHJBDC2;
-            model.DC = Convert.ToInt32(Get_GWY_JBDC(strWHJBDC2));
+            model.DC = Get_GWY_JBDC(strWHJBDC2);
             model.TGType = 2;//返回类型为“学历为起始”
         }
         else if (model.JB >= iJB1 && model.JBGZ < iJBGZ1)//若在学历情况下的档次小于现职级/低职级下的档次
@@ -1210,7 +1200,7 @@ public class Common
     /// <summary>
     /// 区分机关技术工人和机关普通工人，事业技术工人和事业普通工人之间的区别
     /// </summary>
-    /// <param name="strXJZ"></param>
+    /// <param name="strXZJ"></param>
     /// <param name="iXZJNX"></param>
     /// <param name="strDZJ"></param>
     /// <param name="iDZJNX"></param>
@@ -1218,7 +1208,7 @@ public class Common
     /// <param name="strWHCD"></param>
     /// <param name="listModel_TG"></param>
     /// <returns></returns>
-    public TGJG GetTGJG_JGJG(string strXJZ, int iXZJNX, string strDZJ, int iDZJNX, int iTGNX, string strWHCD, out List<TGJG> listModel_TG)
+    public TGJG GetTGJG_JGJG(string strXZJ, int iXZJNX, string strDZJ, int iDZJNX, int iTGNX, string strWHCD, out List<TGJG> listModel_TG)
     {
         //生成TGJG的模型
         TGJG model = new TGJG();   //用于记录根据现职级 现职级年限 所生成的最终结论
@@ -1232,11 +1222,11 @@ public class Common
 
         #region 获取基础职务类别现职级，并生成空模型
         //直接获取获取基础职务类别现职级指定年限的级别档次
-        string jgXZJ = GetTGJG_JGJG(strXJZ, iXZJNX, iTGNX);//岗位：比如“1”岗
+        string jgXZJ = GetTGJG_JGJG(strXZJ, iXZJNX, iTGNX);//岗位：比如“1”岗
         // Government-worker results are plain grade numbers, so "" from a failed lookup throws
         // here.
         int jbXZJ = Convert.ToInt32(jgXZJ);//将岗位转换成整数--做判断--
-        int jbgzXZJ1 = GetGZ_JGGR_GWGZ(strXJZ, jbXZJ);//获取指定岗位下的岗位工资
+        int jbgzXZJ1 = GetGZ_JGGR_GWGZ(strXZJ, jbXZJ);//获取指定岗位下的岗位工资
 
         //获取机关工人职务类别，利用现职级算出的“当下提交”的套改结果
         modelXZJ.JBGZ = jbgzXZJ1;
@@ -1274,7 +1264,7 @@ public class Common
                 model.TGType = 1;//返回类型为“级别滚动”
                 model.JG = jgDZJ1.ToString();
                 model.JB = jgDZJ1;
-                model.JBGZ = GetGZ_JGGR_GWGZ(strXJZ, jgDZJ1);
+                model.JBGZ = GetGZ_JGGR_GWGZ(strXZJ, jgDZJ1);
             }
         }
         #endregion 
@@ -1317,12 +1307,12 @@ public class Common
     /// <summary>
     /// 指定年份的机关普通工人与学历对应级别比较之后的套改结果
     /// </summary>
-    /// <param name="strXJZ"></param>
+    /// <param name="strXZJ"></param>
     /// <param name="iTGNX"></param>
     /// <param name="strWHCD"></param>
     /// <param name="listModel_TG"></param>
     /// <returns></returns>
-    public TGJG GetTGJG_JGPG(string strXJZ, int iTGNX, string strWHCD, out List<TGJG> listModel_TG)
+    public TGJG GetTGJG_JGPG(string strXZJ, int iTGNX, string strWHCD, out List<TGJG> listModel_TG)
     {
         //生成TGJG的模型
         TGJG model = new TGJG();   //用于记录根据现职级 现职级年限 所生成的最终结论
@@ -1336,9 +1326,9 @@ public class Common
 
         #region 获取基础职务类别现职级，并生成空模型
         //直接获取获取基础职务类别现职级指定年限的级别档次
-        string jgXZJ = GetTGJG_JGPG(strXJZ, 1, iTGNX);//机关普通工人无论其维护情况如何，都只会存在一年1级的情况
+        string jgXZJ = GetTGJG_JGPG(strXZJ, 1, iTGNX);//机关普通工人无论其维护情况如何，都只会存在一年1级的情况
         int jbXZJ = Convert.ToInt32(jgXZJ);//将岗位转换成整数--做判断--
-        int jbgzXZJ1 = GetGZ_JGGR_GWGZ(strXJZ, jbXZJ);//获取指定岗位下的岗位工资
+        int jbgzXZJ1 = GetGZ_JGGR_GWGZ(strXZJ, jbXZJ);//获取指定岗位下的岗位工资
 
         //获取机关工人职务类别，利用现职级算出的“当下提交”的套改结果
         modelXZJ.JBGZ = jbgzXZJ1;
@@ -1393,7 +1383,7 @@ public class Common
     /// <summary>
     /// 指定年份的管理人员与学历对应级别比较之后的套改结果
     /// </summary>
-    /// <param name="strXJZ"></param>
+    /// <param name="strXZJ"></param>
     /// <param name="iXZJNX"></param>
     /// <param name="strDZJ"></param>
     /// <param name="iDZJNX"></param>
@@ -1401,7 +1391,7 @@ public class Common
     /// <param name="strWHCD"></param>
     /// <param name="listModel_TG"></param>
     /// <returns></returns>
-    public TGJG GetTGJG_SYGL(string strXJZ, int iXZJNX, string strDZJ, int iDZJNX, int iTGNX, string strWHCD, out List<TGJG> listModel_TG)
+    public TGJG GetTGJG_SYGL(string strXZJ, int iXZJNX, string strDZJ, int iDZJNX, int iTGNX, string strWHCD, out List<TGJG> listModel_TG)
     {
         //生成TGJG的模型
         TGJG model = new TGJG();   //用于记录根据现职级 现职级年限 所生成的最终结论
@@ -1415,7 +1405,7 @@ public class Common
 
         #region 获取基础职务类别现职级，并生成空模型
         //直接获取获取基础职务类别现职级指定年限的职员岗级
-        string jgXZJ = GetTG_SYGL(strXJZ, iXZJNX, iTGNX);//薪级：比如“1”级
+        string jgXZJ = GetTG_SYGL(strXZJ, iXZJNX, iTGNX);//薪级：比如“1”级
         int jbXZJ = Convert.ToInt32(jgXZJ);//将薪级转换成整数--做判断--
         int jbgzXZJ1 = GetGZ_SY_XJ(jbXZJ, 0);//获取指定职员岗级下的薪级工资
 
@@ -1506,7 +1496,7 @@ public class Common
     /// <summary>
     /// 指定年份的专技人员与学历对应级别比较之后的套改结果
     /// </summary>
-    /// <param name="strXJZ"></param>
+    /// <param name="strXZJ"></param>
     /// <param name="iXZJNX"></param>
     /// <param name="strDZJ"></param>
     /// <param name="iDZJNX"></param>
@@ -1514,7 +1504,7 @@ public class Common
     /// <param name="strWHCD"></param>
     /// <param name="listModel_TG"></param>
     /// <returns></returns>
-    public TGJG GetTGJG_SYZY(string strXJZ, int iXZJNX, string strDZJ, int iDZJNX, int iTGNX, string strWHCD, out List<TGJG> listModel_TG)
+    public TGJG GetTGJG_SYZY(string strXZJ, int iXZJNX, string strDZJ, int iDZJNX, int iTGNX, string strWHCD, out List<TGJG> listModel_TG)
     {
         //生成TGJG的模型
         TGJG model = new TGJG();   //用于记录根据现职级 现职级年限 所生成的最终结论
@@ -1528,7 +1518,7 @@ public class Common
 
         #region 获取基础职务类别现职级，并生成空模型
         //直接获取获取基础职务类别现职级指定年限的薪级
-        string jgXZJ = GetTG_SYZY(strXJZ, iXZJNX, iTGNX);//薪级：比如“1”级
+        string jgXZJ = GetTG_SYZY(strXZJ, iXZJNX, iTGNX);//薪级：比如“1”级
         int jbXZJ = Convert.ToInt32(jgXZJ);//将薪级转换成整数--做判断--
         int jbgzXZJ1 = GetGZ_SY_XJ(jbXZJ, 0);//获取指定薪级下的薪级工资
 
@@ -1616,7 +1606,7 @@ public class Common
     /// <summary>
     /// 指定年份的普通技术工与学历对应级别比较之后的套改结果
     /// </summary>
-    /// <param name="strXJZ"></param>
+    /// <param name="strXZJ"></param>
     /// <param name="iXZJNX"></param>
     /// <param name="strDZJ"></param>
     /// <param name="iDZJNX"></param>
@@ -1624,7 +1614,7 @@ public class Common
     /// <param name="strWHCD"></param>
     /// <param name="listModel_TG"></param>
     /// <returns></returns>
-    public TGJG GetTGJG_SYJG(string strXJZ, int iXZJNX, string strDZJ, int iDZJNX, int iTGNX, string strWHCD, out List<TGJG> listModel_TG)
+    public TGJG GetTGJG_SYJG(string strXZJ, int iXZJNX, string strDZJ, int iDZJNX, int iTGNX, string strWHCD, out List<TGJG> listModel_TG)
     {
         //生成TGJG的模型
         TGJG model = new TGJG();   //用于记录根据现职级 现职级年限 所生成的最终结论
@@ -1638,7 +1628,7 @@ public class Common
 
         #region 获取基础职务类别现职级，并生成空模型
         //直接获取获取基础职务类别现职级指定年限的岗位等级
-        string jgXZJ = GetTG_SYGR(strXJZ, iXZJNX, iTGNX);//薪级：比如“1”级
+        string jgXZJ = GetTG_SYGR(strXZJ, iXZJNX, iTGNX);//薪级：比如“1”级
         int jbXZJ = Convert.ToInt32(jgXZJ);//将薪级转换成整数--做判断--
         // 1 selects the worker column of the level wage table.
         int jbgzXZJ1 = GetGZ_SY_XJ(jbXZJ, 1);//获取指定薪级下的薪级工资
