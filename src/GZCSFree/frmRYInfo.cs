@@ -143,8 +143,7 @@ namespace GZCSFree
             txtRXZYear.SelectAll();
 
             cbbRYSF.SelectedIndex = 0;
-            int iNowYear = DateTime.Now.Year;
-            if (iNowYear < 2006)
+            if (iYear < iStartYear)
             {
                 MessageBox.Show("当前系统时间小于2006年，请正确设置系统日期！", "错误",
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -153,7 +152,7 @@ namespace GZCSFree
 
             // The target-month year list runs from the current year to ten years on, and index 0
             // is the current year.
-            for (int i = iNowYear; i <= iNowYear + 10; i++)
+            for (int i = iYear; i <= iYear + 10; i++)
             {
                 comboBoxYear.Items.Add(i.ToString());
            }
@@ -792,8 +791,8 @@ namespace GZCSFree
                 {
                     string[] strZJBDItem = strZJBD.Split(',');
                     string strZJ = strZJBDItem[1];
-                    bool bLDorJH = Convert.ToBoolean(strZJBDItem[2]);
-                    bool bJHorLD = Convert.ToBoolean(strZJBDItem[3]);
+                    bool bIsLD = Convert.ToBoolean(strZJBDItem[2]);
+                    bool bIsJH = Convert.ToBoolean(strZJBDItem[3]);
                     string strZJBDReason = strZJBDItem[4];
 
                     FZCJSBD oFzcBD = new FZCJSBD();
@@ -801,8 +800,8 @@ namespace GZCSFree
                     oFzcBD.ZJ = strZJ;
                     oFzcBD.RYSF = strRYSF;
                     oFzcBD.RZSJ = Convert.ToDateTime(strZJBDItem[0]);
-                    oFzcBD.IsLD = bLDorJH;
-                    oFzcBD.IsJH = bJHorLD;
+                    oFzcBD.IsLD = bIsLD;
+                    oFzcBD.IsJH = bIsJH;
                     oFzcBD.Reason = strZJBDReason;
                     lstFzcBD.Add(oFzcBD);
                 }
@@ -859,7 +858,7 @@ namespace GZCSFree
                     Maticsoft.Model.tbNDKH oKH = new Maticsoft.Model.tbNDKH();
                     string[] strZJBDItem = strZJBD.Split(',');
                     oKH.fYear = Convert.ToInt32(strZJBDItem[0]);
-                    oKH.fKHJG = strZJBDItem[1].ToString();
+                    oKH.fKHJG = strZJBDItem[1];
                     listKH.Add(oKH);
                     // Sorting after every add leaves the list in ascending year order once the
                     // loop ends. btnAddKH rejects duplicate years, so no two entries share a year.
@@ -935,8 +934,7 @@ namespace GZCSFree
                         }
                         oBDInfo2006.SetGZ();
 
-                        BDInfo oBDInfo1 = (BDInfo)oBDInfo2006.Clone();
-                        listBDInfo.Add(oBDInfo1);
+                        listBDInfo.Add((BDInfo)oBDInfo2006.Clone());
                     }
                     #region 滚动、5年考级、2年考注、2年考岗位、1年薪级
                     // The five automatic checks run in this order, and each one sees the state
