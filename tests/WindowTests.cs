@@ -74,7 +74,7 @@ public class WindowTests
             form.Set("txtRDZYear", "1990");
             Assert.Equal("17", form.Text("txtRDZNX"));
             form.Set("txtCGSJ", "1980");
-            form.Set("txtXXLX", "3");
+            form.Set("txtXXNX", "3");
             form.Set("txtBCZ", "1");
             Assert.Equal("29", form.Text("txtTGNX"));
             form.Set("txtRXZYear", "");
@@ -120,7 +120,7 @@ public class WindowTests
             form.Press("btnAddXL");
             Assert.Equal("2007-3 博士研究生", lvXLBH.Items[0].SubItems[1].Text + " " + lvXLBH.Items[0].SubItems[2].Text);
             form.Press("btnAddXL");
-            form.Press("btnTemoveXL");
+            form.Press("btnRemoveXL");
             Assert.Single(lvXLBH.Items);
             form.Press("btnClearXL");
             Assert.Empty(lvXLBH.Items);

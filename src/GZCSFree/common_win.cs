@@ -10,16 +10,16 @@ namespace GZCS
         /// <summary>
         /// 绑定下拉框，并选中指定的项
         /// </summary>
-        public void BindCombbox(ComboBox cbb, string[] arrItems, int iSelIndex)
+        public void BindCombobox(ComboBox cbb, string[] arrItems, int iSelIndex)
         {
-            BindCombbox(cbb, arrItems);
+            BindCombobox(cbb, arrItems);
             cbb.SelectedIndex = iSelIndex;
         }
 
         /// <summary>
         /// 绑定下拉框，不选中任何项
         /// </summary>
-        public void BindCombbox(ComboBox cbb, string[] arrItems)
+        public void BindCombobox(ComboBox cbb, string[] arrItems)
         {
             cbb.Items.Clear();
             cbb.Items.AddRange(arrItems);

@@ -43,7 +43,7 @@ namespace GZCSFree
             this.colZJSJ = new System.Windows.Forms.ColumnHeader();
             this.colZJ = new System.Windows.Forms.ColumnHeader();
             this.colSFLDJH = new System.Windows.Forms.ColumnHeader();
-            this.colBDReson = new System.Windows.Forms.ColumnHeader();
+            this.colBDReason = new System.Windows.Forms.ColumnHeader();
             this.imageList1 = new System.Windows.Forms.ImageList(this.components);
             this.pnlSFJH = new System.Windows.Forms.Panel();
             this.radJH = new System.Windows.Forms.RadioButton();
@@ -89,7 +89,7 @@ namespace GZCSFree
             this.cbbMonth_XL = new System.Windows.Forms.ComboBox();
             this.btnClearXL = new System.Windows.Forms.Button();
             this.label39 = new System.Windows.Forms.Label();
-            this.btnTemoveXL = new System.Windows.Forms.Button();
+            this.btnRemoveXL = new System.Windows.Forms.Button();
             this.cbbNewXL = new System.Windows.Forms.ComboBox();
             this.btnAddXL = new System.Windows.Forms.Button();
             this.tabPage2 = new System.Windows.Forms.TabPage();
@@ -130,7 +130,7 @@ namespace GZCSFree
             this.txtBCZ = new System.Windows.Forms.TextBox();
             this.label15 = new System.Windows.Forms.Label();
             this.label16 = new System.Windows.Forms.Label();
-            this.txtXXLX = new System.Windows.Forms.TextBox();
+            this.txtXXNX = new System.Windows.Forms.TextBox();
             this.label17 = new System.Windows.Forms.Label();
             this.gbDYZJ = new System.Windows.Forms.GroupBox();
             this.cbbDZJ = new System.Windows.Forms.ComboBox();
@@ -382,7 +382,7 @@ namespace GZCSFree
             this.colZJSJ,
             this.colZJ,
             this.colSFLDJH,
-            this.colBDReson});
+            this.colBDReason});
             this.lvZJBD.FullRowSelect = true;
             this.lvZJBD.GridLines = true;
             this.lvZJBD.Location = new System.Drawing.Point(6, 46);
@@ -412,10 +412,10 @@ namespace GZCSFree
             this.colSFLDJH.Text = "是否领导";
             this.colSFLDJH.Width = 80;
             // 
-            // colBDReson
+            // colBDReason
             // 
-            this.colBDReson.Text = "备注";
-            this.colBDReson.Width = 150;
+            this.colBDReason.Text = "备注";
+            this.colBDReason.Width = 150;
             // 
             // imageList1
             // 
@@ -781,7 +781,7 @@ namespace GZCSFree
             this.tabPage1.Controls.Add(this.cbbMonth_XL);
             this.tabPage1.Controls.Add(this.btnClearXL);
             this.tabPage1.Controls.Add(this.label39);
-            this.tabPage1.Controls.Add(this.btnTemoveXL);
+            this.tabPage1.Controls.Add(this.btnRemoveXL);
             this.tabPage1.Controls.Add(this.cbbNewXL);
             this.tabPage1.Controls.Add(this.btnAddXL);
             this.tabPage1.Location = new System.Drawing.Point(4, 21);
@@ -879,15 +879,15 @@ namespace GZCSFree
             this.label39.TabIndex = 16;
             this.label39.Text = "月，取得新学历";
             // 
-            // btnTemoveXL
+            // btnRemoveXL
             // 
-            this.btnTemoveXL.Location = new System.Drawing.Point(501, 7);
-            this.btnTemoveXL.Name = "btnTemoveXL";
-            this.btnTemoveXL.Size = new System.Drawing.Size(43, 23);
-            this.btnTemoveXL.TabIndex = 19;
-            this.btnTemoveXL.Text = "移除";
-            this.btnTemoveXL.UseVisualStyleBackColor = true;
-            this.btnTemoveXL.Click += new System.EventHandler(this.btnTemoveXL_Click);
+            this.btnRemoveXL.Location = new System.Drawing.Point(501, 7);
+            this.btnRemoveXL.Name = "btnRemoveXL";
+            this.btnRemoveXL.Size = new System.Drawing.Size(43, 23);
+            this.btnRemoveXL.TabIndex = 19;
+            this.btnRemoveXL.Text = "移除";
+            this.btnRemoveXL.UseVisualStyleBackColor = true;
+            this.btnRemoveXL.Click += new System.EventHandler(this.btnRemoveXL_Click);
             // 
             // cbbNewXL
             // 
@@ -1244,7 +1244,7 @@ namespace GZCSFree
             this.gbCGSJ.Controls.Add(this.txtBCZ);
             this.gbCGSJ.Controls.Add(this.label15);
             this.gbCGSJ.Controls.Add(this.label16);
-            this.gbCGSJ.Controls.Add(this.txtXXLX);
+            this.gbCGSJ.Controls.Add(this.txtXXNX);
             this.gbCGSJ.Controls.Add(this.label17);
             this.gbCGSJ.Location = new System.Drawing.Point(12, 116);
             this.gbCGSJ.Name = "gbCGSJ";
@@ -1270,7 +1270,7 @@ namespace GZCSFree
             this.txtCGSJ.Size = new System.Drawing.Size(30, 21);
             this.txtCGSJ.TabIndex = 5;
             this.txtCGSJ.Text = "1974";
-            this.txtCGSJ.TextChanged += new System.EventHandler(this.CGSJ_BCZ_XXNX_Chang);
+            this.txtCGSJ.TextChanged += new System.EventHandler(this.CGSJ_BCZ_XXNX_Change);
             // 
             // label10
             // 
@@ -1289,7 +1289,7 @@ namespace GZCSFree
             this.txtBCZ.Size = new System.Drawing.Size(30, 21);
             this.txtBCZ.TabIndex = 11;
             this.txtBCZ.Text = "0";
-            this.txtBCZ.TextChanged += new System.EventHandler(this.CGSJ_BCZ_XXNX_Chang);
+            this.txtBCZ.TextChanged += new System.EventHandler(this.CGSJ_BCZ_XXNX_Change);
             // 
             // label15
             // 
@@ -1309,15 +1309,15 @@ namespace GZCSFree
             this.label16.TabIndex = 13;
             this.label16.Text = "大专以上未计工龄学习年限";
             // 
-            // txtXXLX
+            // txtXXNX
             // 
-            this.txtXXLX.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.txtXXLX.Location = new System.Drawing.Point(174, 65);
-            this.txtXXLX.Name = "txtXXLX";
-            this.txtXXLX.Size = new System.Drawing.Size(30, 21);
-            this.txtXXLX.TabIndex = 14;
-            this.txtXXLX.Text = "0";
-            this.txtXXLX.TextChanged += new System.EventHandler(this.CGSJ_BCZ_XXNX_Chang);
+            this.txtXXNX.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.txtXXNX.Location = new System.Drawing.Point(174, 65);
+            this.txtXXNX.Name = "txtXXNX";
+            this.txtXXNX.Size = new System.Drawing.Size(30, 21);
+            this.txtXXNX.TabIndex = 14;
+            this.txtXXNX.Text = "0";
+            this.txtXXNX.TextChanged += new System.EventHandler(this.CGSJ_BCZ_XXNX_Change);
             // 
             // label17
             // 
@@ -1944,7 +1944,7 @@ namespace GZCSFree
         private System.Windows.Forms.Label label7;
         private System.Windows.Forms.ComboBox cbbWHCD;
         private System.Windows.Forms.Label label9;
-        private System.Windows.Forms.TextBox txtXXLX;
+        private System.Windows.Forms.TextBox txtXXNX;
         private System.Windows.Forms.Label label16;
         private System.Windows.Forms.Label label17;
         private System.Windows.Forms.GroupBox groupBox2;
@@ -1990,7 +1990,7 @@ namespace GZCSFree
         private System.Windows.Forms.Label label31;
         private System.Windows.Forms.Label label33;
         private System.Windows.Forms.ComboBox cbbMemo_ZJ;
-        private System.Windows.Forms.ColumnHeader colBDReson;
+        private System.Windows.Forms.ColumnHeader colBDReason;
         private System.Windows.Forms.GroupBox gbCSJG;
         private System.Windows.Forms.ListView lvCSJG;
         private System.Windows.Forms.ColumnHeader colIndex_JG;
@@ -2061,7 +2061,7 @@ namespace GZCSFree
         private System.Windows.Forms.ComboBox cbbMonth_XL;
         private System.Windows.Forms.Button btnClearXL;
         private System.Windows.Forms.Label label39;
-        private System.Windows.Forms.Button btnTemoveXL;
+        private System.Windows.Forms.Button btnRemoveXL;
         private System.Windows.Forms.ComboBox cbbNewXL;
         private System.Windows.Forms.Button btnAddXL;
         private System.Windows.Forms.Label label37;

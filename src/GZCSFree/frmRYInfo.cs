@@ -114,18 +114,18 @@ namespace GZCSFree
             FocusAndSelTextBox(gbCGSJ);
             #endregion
 
-            _com_win.BindCombbox(cbbNewXL, CanShu.WHCD, 13);
-            _com_win.BindCombbox(cbbWHCD, CanShu.WHCD, 12);
+            _com_win.BindCombobox(cbbNewXL, CanShu.WHCD, 13);
+            _com_win.BindCombobox(cbbWHCD, CanShu.WHCD, 12);
             _com_win.BindZJCombobox(cbbDZJ, 0, true);//公务员低一职级
             _com_win.BindZJCombobox(cbbZJ, 0, false);//公务员当前职级
             _com_win.BindZJCombobox(cbbSRZJ, 0, false);//公务员时任职级
-            _com_win.BindCombbox(cbbRYSF, CanShu.RYSF);
+            _com_win.BindCombobox(cbbRYSF, CanShu.RYSF);
 
             SetTextBoxKeys(txtRXZYear, txtRDZYear, null);
             SetTextBoxKeys(txtRDZYear, txtCGSJ, txtRXZYear);
-            SetTextBoxKeys(txtCGSJ, txtXXLX, txtRDZYear);
-            SetTextBoxKeys(txtXXLX, txtRXZNX, txtCGSJ);
-            SetTextBoxKeys(txtRXZNX, txtRDZNX, txtXXLX);
+            SetTextBoxKeys(txtCGSJ, txtXXNX, txtRDZYear);
+            SetTextBoxKeys(txtXXNX, txtRXZNX, txtCGSJ);
+            SetTextBoxKeys(txtRXZNX, txtRDZNX, txtXXNX);
             SetTextBoxKeys(txtRDZNX, txtTGNX, txtRXZNX);
             SetTextBoxKeys(txtTGNX, null, txtRDZNX);
 
@@ -399,7 +399,7 @@ namespace GZCSFree
         /// Conversion years: 2006 - start year + uncounted study years - incompetent years + 1.
         /// Example: 1974 with 0 and 0 gives 33.
         /// </summary>
-        private void CGSJ_BCZ_XXNX_Chang(object sender, EventArgs e)
+        private void CGSJ_BCZ_XXNX_Change(object sender, EventArgs e)
         {
             int iYear = 2006;
             int iSubNF = 0;
@@ -428,23 +428,23 @@ namespace GZCSFree
             }
 
             //学习年限
-            if (txtXXLX.Text.Trim() == "")
+            if (txtXXNX.Text.Trim() == "")
             {
                 iXXNX = 0;
             }
             else
             {
-                if (int.TryParse(txtXXLX.Text.Trim(), out iXXNX))
+                if (int.TryParse(txtXXNX.Text.Trim(), out iXXNX))
                 {
                     if (iXXNX < 0)
                     {
-                        MessageAndFocus("学习年限不能小于0！", txtXXLX);
+                        MessageAndFocus("学习年限不能小于0！", txtXXNX);
                         return;
                     }
                 }
                 else
                 {
-                    MessageAndFocus("请正确录入学习年限！", txtXXLX);
+                    MessageAndFocus("请正确录入学习年限！", txtXXNX);
                     return;
                 }
             }
@@ -1494,7 +1494,7 @@ namespace GZCSFree
             }
         }
 
-        private void btnTemoveXL_Click(object sender, EventArgs e)
+        private void btnRemoveXL_Click(object sender, EventArgs e)
         {
             if (lvXLBH.Items.Count > 0)
             {
